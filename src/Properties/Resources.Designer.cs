@@ -26,7 +26,7 @@ namespace Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Pro
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Microsoft.ConfigurationManagement.OemDeployment.Dell.PowerEdge.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
