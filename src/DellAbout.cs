@@ -111,6 +111,10 @@ namespace Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge
             this.pictureBoxLogo.InitialImage = ((System.Drawing.Image)(Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Properties.Resources.wide_banner));
             this.pictureBoxLogo.Click += new System.EventHandler(this.pictureBoxLogo_Click);
             // 
+            // textBoxFormHeader
+            // 
+            this.textBoxFormHeader.TextChanged += new System.EventHandler(this.textBoxFormHeader_TextChanged);
+            // 
             // textBoxBuildVersion
             // 
             resources.ApplyResources(this.textBoxBuildVersion, "textBoxBuildVersion");
