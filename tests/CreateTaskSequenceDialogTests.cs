@@ -41,12 +41,7 @@ namespace Tests
                 PictureBox banner = UI.Field<PictureBox>(dialog, "pictureBox1");
                 Assert.Equal(Resources.wide_banner.Size, banner.Image.Size);
                 Assert.Equal(Color.FromArgb(0, 125, 184), banner.BackColor);
-                Assert.Equal(Resources.Registry_BaseVendorRegKey, dialog.BaseRegistryKey);
-                Assert.Equal(Resources.Registry_BaseVendorRegKey64bit, dialog.BaseRegistryKey64);
-                Assert.Equal(Resources.OEMName, dialog.OemName);
-                Assert.Equal(Resources.OEMShortName, dialog.OemShortName);
-                Assert.Equal(Resources.DeploymentWmiClassName, dialog.DeploymentWmiClassName);
-                Assert.Equal(Resources.RebootWmiClassName, dialog.RebootWmiClassName);
+                UI.AssertVendorSettings(dialog);
                 Assert.False(dialog.HideNetworkAdminControl);
             }
         }

@@ -21,13 +21,8 @@ namespace Tests
             {
                 using (DellPowerEdgeDeploymentCustomAction page = new DellPowerEdgeDeploymentCustomAction(new SmsPageData()))
                 {
-                    Assert.Equal(Resources.Registry_BaseVendorRegKey, page.BaseRegistryKey);
-                    Assert.Equal(Resources.Registry_BaseVendorRegKey64bit, page.BaseRegistryKey64);
-                    Assert.Equal(Resources.OEMName, page.OemName);
-                    Assert.Equal(Resources.OEMShortName, page.OemShortName);
                     Assert.Equal(Resources.DellPowerEdgeDeploymentCustomAction, page.TaskStepName);
-                    Assert.Equal(Resources.DeploymentWmiClassName, page.DeploymentWmiClassName);
-                    Assert.Equal(Resources.RebootWmiClassName, page.RebootWmiClassName);
+                    UI.AssertVendorSettings(page);
                     Assert.Equal(Resources.wide_banner.Size, UI.Field<PictureBox>(page, "pictureBoxOEMLogo").Image.Size);
                     Assert.Equal("Control_ErrorProvider1.ico", UI.Field<ImageList>(page, "imageList1").Images.Keys[0]);
 

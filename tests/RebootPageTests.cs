@@ -12,14 +12,9 @@ namespace Tests
         {
             using (DellCustomRebootAction_Extension page = new DellCustomRebootAction_Extension(new SmsPageData()))
             {
-                Assert.Equal(Resources.Registry_BaseVendorRegKey, page.BaseRegistryKey);
-                Assert.Equal(Resources.Registry_BaseVendorRegKey64bit, page.BaseRegistryKey64);
-                Assert.Equal(Resources.OEMName, page.OemName);
-                Assert.Equal(Resources.OEMShortName, page.OemShortName);
                 Assert.Equal(Resources.DefaultDisplay_DellCustomRebootAction_Extension, page.TaskStepName);
                 Assert.NotEqual(Resources.DellCustomRebootAction_Extension, page.TaskStepName);
-                Assert.Equal(Resources.DeploymentWmiClassName, page.DeploymentWmiClassName);
-                Assert.Equal(Resources.RebootWmiClassName, page.RebootWmiClassName);
+                UI.AssertVendorSettings(page);
 
                 Assert.Equal(1, UI.AboutBoxesOpenedBySupportLink(page));
             }

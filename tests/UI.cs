@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge;
+using Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Properties;
 using Microsoft.Win32;
 using Xunit;
 
@@ -18,6 +19,24 @@ namespace Tests
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>The vendor's registry keys, names and WMI class names, as a page or dialog carries them.</summary>
+        public static void AssertVendorSettings(object page)
+        {
+            string[,] expected =
+            {
+                { "BaseRegistryKey", Resources.Registry_BaseVendorRegKey },
+                { "BaseRegistryKey64", Resources.Registry_BaseVendorRegKey64bit },
+                { "OemName", Resources.OEMName },
+                { "OemShortName", Resources.OEMShortName },
+                { "DeploymentWmiClassName", Resources.DeploymentWmiClassName },
+                { "RebootWmiClassName", Resources.RebootWmiClassName },
+            };
+            for (int i = 0; i < expected.GetLength(0); i++)
+            {
+                Assert.Equal(expected[i, 1], page.GetType().GetProperty(expected[i, 0]).GetValue(page));
+            }
         }
 
         /// <summary>Raises a control's event the way a user's click does.</summary>
