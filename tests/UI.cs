@@ -62,19 +62,31 @@ namespace Tests
             return opened.Length;
         }
 
-        /// <summary>Stores value under HKEY_LOCAL_MACHINE\key, or removes it where value is null.</summary>
+        /// <summary>
+        /// Stores value under HKEY_LOCAL_MACHINE\key; where value is null, removes it again, and the
+        /// keys that it leaves empty.
+        /// </summary>
         public static void SetMachineValue(string key, string name, string value)
         {
             using (RegistryKey k = Registry.LocalMachine.CreateSubKey(key))
             {
-                if (value == null)
-                {
-                    k.DeleteValue(name, false);
-                }
-                else
+                if (value != null)
                 {
                     k.SetValue(name, value);
+                    return;
                 }
+                k.DeleteValue(name, false);
+            }
+            for (; key.Contains("\\"); key = key.Substring(0, key.LastIndexOf('\\')))
+            {
+                using (RegistryKey k = Registry.LocalMachine.OpenSubKey(key))
+                {
+                    if (k.ValueCount > 0 || k.SubKeyCount > 0)
+                    {
+                        return;
+                    }
+                }
+                Registry.LocalMachine.DeleteSubKey(key);
             }
         }
 
