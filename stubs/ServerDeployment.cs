@@ -16,7 +16,7 @@ namespace Microsoft.ConfigurationManagement.AdminConsole
         public ServerDeploymentCustomAction()
         {
             pictureBoxOEMLogo = new PictureBox { Name = "pictureBoxOEMLogo", Dock = DockStyle.Top, Height = 60 };
-            numericUpDownTimeout = new NumericUpDown { Name = "numericUpDownTimeout", Top = 70, Left = 8, Maximum = 1440 };
+            numericUpDownTimeout = new NumericUpDown { Name = "numericUpDownTimeout", Top = 70, Left = 8 };
             imageList1 = new ImageList();
             Controls.Add(numericUpDownTimeout);
             Controls.Add(pictureBoxOEMLogo);
