@@ -105,7 +105,7 @@ namespace Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge
             // pictureBox1
             // 
             this.pictureBox1.BackColor = System.Drawing.Color.FromArgb(0, 125, 184);
-            this.pictureBox1.Image = ((System.Drawing.Image)(Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Properties.Resources.wide_banner));
+            this.pictureBox1.Image = Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Properties.Resources.wide_banner;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             // 
             // $this
