@@ -60,10 +60,7 @@ namespace Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge
         //Show the Apply Driver from LC checkbox if the Custom Reboot LC Template is present.
         private void ShowApplyDriverFromLCChkBox()
         {
-
-            string RegVal = string.Empty;
-
-            RegVal = IntegrationKitUtilities.GetSafeRegistryStringValue(
+            string RegVal = IntegrationKitUtilities.GetSafeRegistryStringValue(
                                      "HKEY_LOCAL_MACHINE",
                                      Resources.Registry_BaseVendorRegKey64bitforLC,
                                      Resources.Registry_RebootTaskSequenceFullTemplateWithLCSteps);

@@ -61,8 +61,7 @@ namespace Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge
         /// </summary>
         protected override void linkSupport_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            DellAbout f = new DellAbout();
-            f.Show();
+            new DellAbout().Show();
         }
 
         /// <summary>
