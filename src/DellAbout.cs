@@ -106,9 +106,9 @@ namespace Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge
             // pictureBoxLogo
             // 
 
-            this.pictureBoxLogo.Image = Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Properties.Resources.wide_banner;
+            this.pictureBoxLogo.Image = Resources.wide_banner;
             resources.ApplyResources(this.pictureBoxLogo, "pictureBoxLogo");
-            this.pictureBoxLogo.InitialImage = Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Properties.Resources.wide_banner;
+            this.pictureBoxLogo.InitialImage = Resources.wide_banner;
             this.pictureBoxLogo.Click += new System.EventHandler(this.pictureBoxLogo_Click);
             // 
             // textBoxFormHeader

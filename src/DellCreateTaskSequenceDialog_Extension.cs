@@ -43,7 +43,7 @@ namespace Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge
             // whatever area the image leaves uncovered.
             this.pictureBox1.SizeMode = PictureBoxSizeMode.Normal;
             this.pictureBox1.BackColor = Color.FromArgb(0, 125, 184);
-            this.pictureBox1.Image = Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Properties.Resources.wide_banner;
+            this.pictureBox1.Image = Resources.wide_banner;
 
             this.BaseRegistryKey = Resources.Registry_BaseVendorRegKey;
             this.BaseRegistryKey64 = Resources.Registry_BaseVendorRegKey64bit;
@@ -102,7 +102,7 @@ namespace Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge
             // pictureBox1
             // 
             this.pictureBox1.BackColor = System.Drawing.Color.FromArgb(0, 125, 184);
-            this.pictureBox1.Image = Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Properties.Resources.wide_banner;
+            this.pictureBox1.Image = Resources.wide_banner;
             resources.ApplyResources(this.pictureBox1, "pictureBox1");
             // 
             // $this

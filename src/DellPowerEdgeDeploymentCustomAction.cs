@@ -93,7 +93,7 @@ namespace Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.Images.SetKeyName(0, "Control_ErrorProvider1.ico");
 
-            this.pictureBoxOEMLogo.Image = Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Properties.Resources.wide_banner;
+            this.pictureBoxOEMLogo.Image = Resources.wide_banner;
 
             // 
             // DellPowerEdgeDeploymentCustomAction
