@@ -8,7 +8,7 @@ using Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge.Propert
 namespace Microsoft.ConfigurationManagement.OemDeployment.Torritix.PowerEdge
 {
     /// <summary>
-    /// ToolboxItem(false) keeps this page out of the designer toolbox.
+    /// Options page for the custom reboot step, kept out of the designer toolbox.
     /// </summary>
     [System.ComponentModel.ToolboxItem(false)]
     public class DellCustomRebootActionOptions : CustomRebootOptions
